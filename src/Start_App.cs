@@ -40,9 +40,14 @@ public class Start_App : MonoBehaviour {
 	}
 	public void BannerReklamGoster()
 	{
-		// Calls both wrappers regardless of platform, unlike the switches above.
-		StartApp.StartAppWrapper.addBanner (StartApp.StartAppWrapper.BannerType.STANDARD, StartApp.StartAppWrapper.BannerPosition.TOP);
-		StartAppWrapperiOS.addBanner (StartAppWrapperiOS.BannerPosition.TOP);
+		switch (Application.platform) {
+		case RuntimePlatform.IPhonePlayer:
+			StartAppWrapperiOS.addBanner (StartAppWrapperiOS.BannerPosition.TOP);
+			break;
+		case RuntimePlatform.Android:
+			StartApp.StartAppWrapper.addBanner (StartApp.StartAppWrapper.BannerType.STANDARD, StartApp.StartAppWrapper.BannerPosition.TOP);
+			break;
+		}
 	}
 
 }
