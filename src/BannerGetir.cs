@@ -2,10 +2,9 @@ using UnityEngine;
 public class BannerGetir : MonoBehaviour {
 
 	/// <summary>
-	/// Runs every frame while this object is active, so the banner show call repeats each frame
-	/// rather than once.
+	/// Shows the banner once, when this object starts.
 	/// </summary>
-	void Update () {
+	void Start () {
         Admob.Instance.BannerGoster();	
 	}
 }
