@@ -9,7 +9,7 @@ public class Screenresuluton : MonoBehaviour {
 	void Start () {
 
 		// Height over width, so a portrait screen gives a value above 1.
-		float screenAspect = (float)Screen.height / (float)Screen.width;
+		float screenAspect = (float)Screen.height / Screen.width;
 
 		// Offset from 1.7791667; for 2.1667 this is about 0.39, which is then scaled by 0.95 to
 		// about 0.37.
